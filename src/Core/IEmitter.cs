@@ -1,0 +1,6 @@
+namespace YamlDotNet.Core
+{
+    public interface IEmitter
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace YamlDotNet.Core.Tokens
+{
+    /// <summary>
+    /// Base class for YAML tokens.
+    /// </summary>
+    public abstract class Token
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace YamlDotNet.Serialization
+{
+    public interface IObjectDescriptor
+    {
+    }
+}

@@ -22,4 +22,11 @@ public class Tests
         Assert.Equal("traversalStrategy", Assert.Throws<ArgumentNullException>(() => new SerializerParams(null, null)).ParamName);
         Assert.Equal("emittingVisitorFactory", Assert.Throws<ArgumentNullException>(() => new SerializerParams(new Strategy(), null)).ParamName);
     }
+
+    [Fact]
+    public void VersionDirectiveGivesBackItsVersion()
+    {
+        var version = new Version(1, 2);
+        Assert.Same(version, new YamlDotNet.Core.Tokens.VersionDirective(version).Version);
+    }
 }

@@ -7,15 +7,24 @@ namespace YamlDotNet.Core.Tokens
     /// </summary>
     public sealed class VersionDirective : Token
     {
+        private readonly Version version;
+
         /// <summary>
-        /// Reading this property always throws NotSupportedException; callers must not rely on
-        /// obtaining a version value.
+        /// Initializes a new instance of the <see cref="VersionDirective"/> class.
+        /// </summary>
+        public VersionDirective(Version version)
+        {
+            this.version = version;
+        }
+
+        /// <summary>
+        /// Gets the version.
         /// </summary>
         public Version Version {
-            // NoInlining keeps this throwing getter as a separate call rather than folded into
+            // NoInlining keeps this getter as a separate call rather than folded into
             // callers.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get => throw new NotSupportedException("Linked away");
+            get => version;
         }
     }
 }
